@@ -12,13 +12,13 @@ namespace MyClasses
 		Title 	,	//タイトル
 		Game 	,	//ゲーム中
 		Select 	,	//選択肢
-		BackLog ,	//バックフレグ
+		BackLog ,	//バックログ
 		Config 	,	//コンフィグ
 		Save 	,	//セーブ中
 		Load 	,	//ロード中
 		Ending 	,	//エンディング
 		CgMode 	,	//回想
-		SceenMode,	//スクリーンレンモード
+		SceenMode,	//スクリーンモード
 		FadeOut	,	//フェードアウト
 		FadeIn	,	//フェードイン
 		Esc		,	//esc
